@@ -4,6 +4,8 @@ using System.Collections;
 
 [Serializable]
 public partial class BigSplash : MonoBehaviour {
+	public GameObject e;
+	int splashFlag;
 	public virtual void Start ()
 	{
 		e.SetActive(false);
@@ -31,6 +33,8 @@ public partial class BigSplash : MonoBehaviour {
 
 [Serializable]
 public partial class SmallSplash : MonoBehaviour {
+	public GameObject h;
+	int splashFlag;
 	public virtual void Start ()
 	{
 		h.SetActive(false);
