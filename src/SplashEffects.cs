@@ -16,7 +16,7 @@ public partial class BigSplash : MonoBehaviour {
 	{
 		// The press is ignored while splashFlag is nonzero, so only one coroutine runs at a time
 		// and a second press cannot cut the 3.5 s display short.
-		if ((Input.GetButtonDown("Fire1") && (splashFlag == 0)))
+		if (Input.GetButtonDown("Fire1") && splashFlag == 0)
 			StartCoroutine(TriggerSplash());
 	}
 	
@@ -44,7 +44,7 @@ public partial class SmallSplash : MonoBehaviour {
 	public virtual void Update ()
 	{
 		// The Fire2 press is ignored until the 2.1 s coroutine clears splashFlag.
-		if ((Input.GetButtonDown("Fire2") && (splashFlag == 0)))
+		if (Input.GetButtonDown("Fire2") && splashFlag == 0)
 			StartCoroutine(TriggerSplash());
 	}
 	
